@@ -641,4 +641,12 @@ namespace XLua.CSObjectWrap
 	}
 	
 }
+namespace XLua
+{
+	public partial class ObjectTranslator
+	{
+		// Making the register runs its static constructor, which adds Init to every new LuaEnv.
+		static XLua.CSObjectWrap.XLua_Gen_Initer_Register__ s_gen_initer_register = new XLua.CSObjectWrap.XLua_Gen_Initer_Register__();
+	}
+}
 #endif
