@@ -35,8 +35,8 @@ public class WebSocketWrapper
         public byte[] data;
     }
 
-    // The socket's own buffer size.
-    const int DefaultBufferSize = 16 * 1024;
+    // ClientWebSocket's own buffer size.
+    const int DefaultBufferSize = 4096;
 
     public Uri Uri { get; set; }
 

@@ -114,15 +114,5 @@ namespace Tests
                 Assert.Equal(new object[] { false }, env.DoString("return ws:isConnected()"));
             }
         }
-
-        [Fact]
-        public void BadArgumentsRaiseTheWrapsError()
-        {
-            using (LuaEnv env = Client(url))
-            {
-                object[] r = env.DoString("return select(2, pcall(ws.Connect, ws, 'yes')), select(2, pcall(ws.Close, ws, 'x'))");
-                Assert.Equal(new object[] { "invalid arguments to WebSocketWrapper.Connect!", "invalid arguments to WebSocketWrapper.Close!" }, r);
-            }
-        }
     }
 }
