@@ -36,8 +36,10 @@ namespace Tests
                 info.local_version = '1.0.3'
                 info.version_manifest_uri = 'version.manifest'
                 info.project_manifest_uri = 'project.manifest'
-                return info.local_version, info.version_manifest_uri, info.project_manifest_uri");
-            Assert.Equal(new object[] { "1.0.3", "version.manifest", "project.manifest" }, r);
+                local text = CS.VersionInfo()
+                text.local_version = '版本'
+                return info.local_version, info.version_manifest_uri, info.project_manifest_uri, text.local_version, #text.local_version");
+            Assert.Equal(new object[] { "1.0.3", "version.manifest", "project.manifest", "版本", 6L }, r);
         }
 
         [Fact]
@@ -101,8 +103,10 @@ namespace Tests
                 grid:Init(4, 3, 0.5)
                 local node = grid:GetNode(3, 2, 0)
                 node.gCost = 1.5
-                return node.x, node.y, node.fCost, grid:GetNode(4, 0, 0), grid.maxX");
-            Assert.Equal(new object[] { 3L, 2L, 1.5, null, 4L }, r);
+                local byNode = {[node] = 'found'}
+                return node.x, node.y, node.fCost, grid:GetNode(4, 0, 0), grid.maxX,
+                    node == grid:GetNode(3, 2, 0), byNode[grid:GetNode(3, 2, 0)], node == grid:GetNode(2, 2, 0)");
+            Assert.Equal(new object[] { 3L, 2L, 1.5, null, 4L, true, "found", false }, r);
         }
 
         [Fact]

@@ -3,6 +3,7 @@
 using System;
 using System.Collections.Generic;
 using System.Linq;
+using System.Text;
 using KeraLua;
 using LuaAPI = XLua.LuaDLL.Lua;
 using RealStatePtr = System.IntPtr;
@@ -41,7 +42,7 @@ namespace XLua
         public object[] DoString(string chunk, string chunkName = "chunk")
         {
             int oldTop = LuaAPI.lua_gettop(L);
-            if (state.LoadString(chunk, chunkName) != LuaStatus.OK || state.PCall(0, -1, 0) != LuaStatus.OK)
+            if (state.LoadBuffer(Encoding.UTF8.GetBytes(chunk), chunkName) != LuaStatus.OK || state.PCall(0, -1, 0) != LuaStatus.OK)
                 ThrowExceptionFromError(oldTop);
             object[] results = Enumerable.Range(oldTop + 1, LuaAPI.lua_gettop(L) - oldTop)
                 .Select(i => translator.GetObject(L, i, typeof(object))).ToArray();

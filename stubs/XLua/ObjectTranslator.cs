@@ -44,7 +44,8 @@ namespace XLua
     {
         // Lua's side of the runtime. wrap turns the status that a C# function gives first (see
         // PushCSFunction) into a Lua error; CS finds namespaces and types by name; objmeta and clsmeta
-        // build the metatables of a type's objects and of its class table.
+        // build the metatables of a type's objects and of its class table; the weak cache holds the
+        // userdata of each C# object by its id, while Lua keeps it.
         const string Boot = @"
 local import, release = ...
 local function check(ok, ...)
@@ -93,7 +94,7 @@ local function clsmeta(cls, meta, getters, setters, name)
     end
     setmetatable(cls, meta)
 end
-return wrap, objmeta, clsmeta
+return wrap, objmeta, clsmeta, setmetatable({}, {__mode = 'v'})
 ";
 
         // The explicit static constructor makes .NET run the static field initialisers, the generated
@@ -106,6 +107,8 @@ return wrap, objmeta, clsmeta
         // The C# objects that Lua holds, by the id in their userdata.
         readonly List<object> objects = new List<object>();
         readonly Stack<int> freeIds = new Stack<int>();
+        // The id of each object of a reference type that Lua holds, found by reference.
+        readonly Dictionary<object, int> reverseMap = new Dictionary<object, int>(ReferenceEqualityComparer.Instance);
         readonly Dictionary<Type, Action<RealStatePtr>> loaders = new Dictionary<Type, Action<RealStatePtr>>();
         readonly Dictionary<Type, Func<int, LuaEnv, LuaBase>> bridgeCreators = new Dictionary<Type, Func<int, LuaEnv, LuaBase>>();
         // Registry references of each registered type's object metatable and class table.
@@ -114,6 +117,7 @@ return wrap, objmeta, clsmeta
         // Keeps alive the C# functions that Lua holds.
         readonly List<LuaFunction> functions = new List<LuaFunction>();
         readonly int wrapRef;
+        readonly int cacheRef;
         internal readonly int objmetaRef;
         internal readonly int clsmetaRef;
 
@@ -124,7 +128,8 @@ return wrap, objmeta, clsmeta
             lua.LoadString(Boot, "xlua");
             PushRaw(L, Import);
             PushRaw(L, Release);
-            lua.Call(2, 3);
+            lua.Call(2, 4);
+            cacheRef = lua.Ref(LuaRegistry.Index);
             clsmetaRef = lua.Ref(LuaRegistry.Index);
             objmetaRef = lua.Ref(LuaRegistry.Index);
             wrapRef = lua.Ref(LuaRegistry.Index);
@@ -167,6 +172,8 @@ return wrap, objmeta, clsmeta
         int Release(RealStatePtr L)
         {
             int id = Marshal.ReadInt32(LuaAPI.State(L).ToUserData(1));
+            if (reverseMap.TryGetValue(objects[id], out int current) && current == id)
+                reverseMap.Remove(objects[id]);
             objects[id] = null;
             freeIds.Push(id);
             return 0;
@@ -247,7 +254,18 @@ return wrap, objmeta, clsmeta
             }
             Type type = o.GetType();
             Load(L, type);
+            // An object of a reference type is the userdata that Lua still holds for it; a value type
+            // is a new copy.
             int id;
+            if (!type.IsValueType && reverseMap.TryGetValue(o, out id))
+            {
+                LuaAPI.lua_getref(L, cacheRef);
+                lua.RawGetInteger(-1, id);
+                lua.Remove(-2);
+                if (!lua.IsNil(-1))
+                    return;
+                lua.Pop(1);
+            }
             if (freeIds.Count > 0)
             {
                 id = freeIds.Pop();
@@ -261,6 +279,13 @@ return wrap, objmeta, clsmeta
             Marshal.WriteInt32(lua.NewUserData(sizeof(int)), id);
             LuaAPI.lua_getref(L, metatables[type]);
             lua.SetMetaTable(-2);
+            if (type.IsValueType)
+                return;
+            reverseMap[o] = id;
+            LuaAPI.lua_getref(L, cacheRef);
+            lua.PushCopy(-2);
+            lua.RawSetInteger(-2, id);
+            lua.Pop(1);
         }
 
         public object FastGetCSObj(RealStatePtr L, int index)
