@@ -117,9 +117,9 @@ namespace Tests
                 grid:Init(3, 3, 1)
                 grid:GetNode(1, 1, 0).Walkable = false
                 local nearest = grid:FindNearestWalkableNode(CS.UnityEngine.Vector2(1, 1), CS.UnityEngine.Vector2(2, 0))
-                return CS.System.Math.Abs(-2.5), CS.System.Math.Abs(-3), nearest.x, nearest.y,
-                    pcall(grid.GetNode, grid, 'x', 0, 0)");
-            Assert.Equal(new object[] { 2.5, 3L, 2L, 0L, false, "invalid arguments to GridBase.GetNode!" }, r);
+                return CS.System.Math.Abs(-2.5), CS.System.Math.Abs(-3), CS.System.Math.Abs(-100000), grid:GetNode(4 / 2, 0, 0).x,
+                    nearest.x, nearest.y, pcall(grid.GetNode, grid, 'x', 0, 0)");
+            Assert.Equal(new object[] { 2.5, 3L, 100000L, 2L, 2L, 0L, false, "invalid arguments to GridBase.GetNode!" }, r);
         }
 
         [Fact]
@@ -168,8 +168,7 @@ namespace Tests
         {
             object[] r = Run(@"
                 local counter = {i = 0}
-                function counter:MoveNext() self.i = self.i + 1 return self.i <= 3 end
-                function counter:Current() return self.i end
+                function counter:MoveNext() self.i = self.i + 1 self.Current = self.i return self.i <= 3 end
                 return CS.Tests.Enumerate.Join(counter)");
             Assert.Equal(new object[] { "1,2,3" }, r);
 

@@ -328,9 +328,23 @@ return wrap, objmeta, clsmeta, setmetatable({}, {__mode = 'v'})
                 case LuaType.Nil:
                     return !type.IsValueType;
                 case LuaType.Number:
-                    // Enums count as their underlying type; a fraction fits the floating types alone.
+                    // Enums count as their underlying type; a number fits the floating types, and an
+                    // integer type if it is a whole number in that type's range.
                     TypeCode code = Type.GetTypeCode(type);
-                    return code >= (LuaAPI.State(L).IsInteger(index) ? TypeCode.Char : TypeCode.Single) && code <= TypeCode.Decimal;
+                    long? whole = LuaAPI.State(L).ToIntegerX(index);
+                    if (code >= TypeCode.Single && code <= TypeCode.Decimal)
+                        return true;
+                    if (code < TypeCode.Char || code > TypeCode.UInt64 || whole == null)
+                        return false;
+                    try
+                    {
+                        Convert.ChangeType(whole.Value, code);
+                        return true;
+                    }
+                    catch (OverflowException)
+                    {
+                        return false;
+                    }
                 case LuaType.String:
                     return type == typeof(string) || type == typeof(byte[]);
                 case LuaType.Boolean:

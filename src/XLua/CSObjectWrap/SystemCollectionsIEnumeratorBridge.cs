@@ -3,8 +3,8 @@ using RealStatePtr = System.IntPtr;
 
 namespace XLua.CSObjectWrap
 {
-    // Lets a Lua table serve as System.Collections.IEnumerator: each member calls the table's function
-    // of its name, with the table as first argument.
+    // Lets a Lua table serve as System.Collections.IEnumerator: each method calls the table's function
+    // of its name, with the table as first argument, and Current reads the table's field.
     public class SystemCollectionsIEnumeratorBridge : LuaBase, System.Collections.IEnumerator
     {
         public static LuaBase __Create(int reference, LuaEnv luaenv)
@@ -44,8 +44,13 @@ namespace XLua.CSObjectWrap
         {
             get
             {
-                int oldTop = CallLua("Current");
-                object ret = luaEnv.translator.GetObject(luaEnv.L, -1, typeof(object));
+                RealStatePtr L = luaEnv.L;
+                int oldTop = LuaAPI.lua_gettop(L);
+                LuaAPI.lua_getref(L, luaReference);
+                LuaAPI.lua_pushstring(L, "Current");
+                if (LuaAPI.xlua_pgettable(L, -2) != 0)
+                    luaEnv.ThrowExceptionFromError(oldTop);
+                object ret = luaEnv.translator.GetObject(L, -1, typeof(object));
                 LuaAPI.lua_settop(luaEnv.L, oldTop);
                 return ret;
             }
