@@ -331,9 +331,9 @@ return wrap, objmeta, clsmeta, setmetatable({}, {__mode = 'v'})
                     // Enums count as their underlying type; a number fits the floating types, and an
                     // integer type if it is a whole number in that type's range.
                     TypeCode code = Type.GetTypeCode(type);
-                    long? whole = LuaAPI.State(L).ToIntegerX(index);
                     if (code >= TypeCode.Single && code <= TypeCode.Decimal)
                         return true;
+                    long? whole = LuaAPI.State(L).ToIntegerX(index);
                     if (code < TypeCode.Char || code > TypeCode.UInt64 || whole == null)
                         return false;
                     try

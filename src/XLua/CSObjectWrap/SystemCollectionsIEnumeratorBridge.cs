@@ -16,9 +16,9 @@ namespace XLua.CSObjectWrap
         {
         }
 
-        // Calls the table's function of that name and leaves its one result on the stack; gives the
-        // stack top from before. A Lua error is thrown as an exception.
-        int CallLua(string name)
+        // Pushes the table and its field of that name; gives the stack top from before. A Lua error is
+        // thrown as an exception.
+        int GetField(string name)
         {
             RealStatePtr L = luaEnv.L;
             int oldTop = LuaAPI.lua_gettop(L);
@@ -26,6 +26,15 @@ namespace XLua.CSObjectWrap
             LuaAPI.lua_pushstring(L, name);
             if (LuaAPI.xlua_pgettable(L, -2) != 0)
                 luaEnv.ThrowExceptionFromError(oldTop);
+            return oldTop;
+        }
+
+        // Calls the table's function of that name and leaves its one result on the stack; gives the
+        // stack top from before. A Lua error is thrown as an exception.
+        int CallLua(string name)
+        {
+            RealStatePtr L = luaEnv.L;
+            int oldTop = GetField(name);
             LuaAPI.lua_pushvalue(L, -2);
             if (LuaAPI.lua_pcall(L, 1, 1, 0) != 0)
                 luaEnv.ThrowExceptionFromError(oldTop);
@@ -44,13 +53,8 @@ namespace XLua.CSObjectWrap
         {
             get
             {
-                RealStatePtr L = luaEnv.L;
-                int oldTop = LuaAPI.lua_gettop(L);
-                LuaAPI.lua_getref(L, luaReference);
-                LuaAPI.lua_pushstring(L, "Current");
-                if (LuaAPI.xlua_pgettable(L, -2) != 0)
-                    luaEnv.ThrowExceptionFromError(oldTop);
-                object ret = luaEnv.translator.GetObject(L, -1, typeof(object));
+                int oldTop = GetField("Current");
+                object ret = luaEnv.translator.GetObject(luaEnv.L, -1, typeof(object));
                 LuaAPI.lua_settop(luaEnv.L, oldTop);
                 return ret;
             }
