@@ -136,7 +136,7 @@ namespace MyAstar
                 // Each record is 22 bytes after the 4-byte header, and its flag word sits 4 bytes
                 // into the record. For index 23 the record starts at 510 and the flag is read at
                 // 514. Bit 0 set means walkable.
-                offset = 4 + 22 * (int)index;
+                offset = 4 + 22 * index;
                 uint lrFlag = System.BitConverter.ToUInt32(external_blocks, offset + 4);
                 return (lrFlag & 0x1) > 0;//设计判断逻辑将寻路类型固定是地面
             }
@@ -144,7 +144,7 @@ namespace MyAstar
             {
                 // One byte per cell after the header, where nonzero means walkable. Index 23 reads
                 // byte 27.
-                offset = 4 + (int)index;
+                offset = 4 + index;
                 return external_blocks[offset] != 0;
             }
         }
