@@ -1,4 +1,4 @@
--- Uses each job of the game's C# from Lua and prints what comes back.
+-- Uses each part of the game's C# from Lua and prints what comes back.
 local info = CS.VersionInfo()
 info.local_version = '1.0.3'
 info.version_manifest_uri = 'http://localhost/version.manifest'
